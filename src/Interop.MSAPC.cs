@@ -233,27 +233,27 @@ namespace MSAPC
     public interface IApcGlobal
     {
         /// <summary>
-        /// Name is optional and marshaled as a BSTR. AccessMode defaults to axReadWrite when
+        /// Name is optional and marshaled as a BSTR. AccessMode defaults to axAccessReadWrite when
         /// omitted.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743808)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Storage CreateStorage([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] AxAccessMode AccessMode = AxAccessMode.axReadWrite);
+        Storage CreateStorage([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.Optional(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] AxAccessMode AccessMode = AxAccessMode.axAccessReadWrite);
         /// <summary>
-        /// Both AccessMode (axReadWrite) and inMemory (false) have defaults. Only Name is required.
+        /// Both AccessMode (axAccessReadWrite) and inMemory (false) have defaults. Only Name is required.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743809)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Storage OpenStorage([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] AxAccessMode AccessMode = AxAccessMode.axReadWrite, [System.Runtime.InteropServices.InAttribute()] bool inMemory = false);
+        Storage OpenStorage([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] AxAccessMode AccessMode = AxAccessMode.axAccessReadWrite, [System.Runtime.InteropServices.InAttribute()] bool inMemory = false);
         /// <summary>
-        /// AccessMode defaults to axReadWrite when omitted.
+        /// AccessMode defaults to axAccessReadWrite when omitted.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743810)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Storage CreateStorageInMemory([System.Runtime.InteropServices.InAttribute()] AxAccessMode AccessMode = AxAccessMode.axReadWrite);
+        Storage CreateStorageInMemory([System.Runtime.InteropServices.InAttribute()] AxAccessMode AccessMode = AxAccessMode.axAccessReadWrite);
         /// <summary>
         /// byteArray is marshaled as a VARIANT (UnmanagedType.Struct), so a managed byte array
         /// travels as a SAFEARRAY inside the VARIANT.
@@ -261,7 +261,7 @@ namespace MSAPC
         [System.Runtime.InteropServices.DispIdAttribute(1610743811)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        Storage OpenStorageInMemory([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object byteArray, [System.Runtime.InteropServices.InAttribute()] AxAccessMode AccessMode = AxAccessMode.axReadWrite);
+        Storage OpenStorageInMemory([System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object byteArray, [System.Runtime.InteropServices.InAttribute()] AxAccessMode AccessMode = AxAccessMode.axAccessReadWrite);
         /// <summary>
         /// pSource is passed as raw IUnknown, so any COM object can be handed in without a cast.
         /// The method is hidden from the type library browser.

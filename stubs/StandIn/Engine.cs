@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using MSAPC;
+
+namespace StandIn;
+
+/// <summary>
+/// Stand-in for the engine, not part of the library: Install registers a factory with the
+/// stand-in ole32 (stubs/ole32.c) that answers each class's CLSID with a new stand-in object.
+/// </summary>
+public static class Engine
+{
+    /// <summary>
+    /// "Class.Member(args)" lines for the actions that have no other visible result.
+    /// </summary>
+    public static readonly List<string> Calls = new();
+
+    static readonly Dictionary<Guid, Func<object>> classes = new()
+    {
+        [typeof(HostAddInsClass).GUID] = () => new HostAddInsStandIn(),
+        [typeof(CollectionClass).GUID] = () => new CollectionStandIn(),
+    };
+
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
+    delegate IntPtr Factory(IntPtr clsid);
+
+    static Factory factory;
+
+    [DllImport("ole32.dll")]
+    static extern void RegisterFactory(Factory factory);
+
+    public static void Install()
+    {
+        factory ??= Create;
+        RegisterFactory(factory);
+    }
+
+    static IntPtr Create(IntPtr clsid) =>
+        classes.TryGetValue(Marshal.PtrToStructure<Guid>(clsid), out var make) ? Marshal.GetIUnknownForObject(make()) : IntPtr.Zero;
+
+    internal static void Log(string call) => Calls.Add(call);
+
+    internal static COMException Error(AxError error) => new(error.ToString(), (int)error);
+}
