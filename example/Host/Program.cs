@@ -27,6 +27,64 @@ collection.Remove(1);
 Console.WriteLine($"  after removing \"two\" and 1: count {collection.Count()}, item 1 {collection.Item(1)}");
 Try(() => collection.Item(5));
 
+Console.WriteLine("J3 controls and their events");
+var events = new HostEvents();
+var controls = new ControlsClass();
+var button = (ControlStandIn)controls.Add(new HostControl("button"));
+Console.WriteLine($"  control {button.ID}: host control {button.HostControl}, extender {button.Extender ?? "null"}, flags {button.Flags}");
+var list = (ControlStandIn)controls.AddByProgID("Forms.ListBox.1", new HostExtender("List1"), AxControlFlag.axControlNoCodeBehind);
+Console.WriteLine($"  control {list.ID}: ProgID {list.HostControl}, flags {list.Flags}");
+var cookie = button.AdviseControlEvents(events);
+button.Activate();
+button.UnadviseControlEvents(cookie);
+Try(() => button.UnadviseControlEvents(cookie));
+Try(() => button.let_HostControl(new HostControl("another")));
+button.Delete();
+Try(() => controls.get_ItemByID(button.ID));
+controls.LoadControl(list.ID);
+controls.FinishedLoadingControls();
+var control = new ControlClass();
+control.let_HostControl(new HostControl("slider"));
+control.let_Extender(new HostExtender("Slider1"));
+Try(() => control.let_Extender(new HostExtender("Slider2")));
+control.ViewEventHandler("Change");
+control.Disable();
+
+Console.WriteLine("J4 property categories");
+var categories = new CategoriesClass();
+var font = (CategoryStandIn)categories.Add("FontSize", AxPropertyCategory.axCategoryFont);
+var motion = (CategoryStandIn)categories.Add("Speed", AxPropertyCategory.axCategoryUserDefined, "Motion");
+Console.WriteLine($"  {font.PropertyName} in {font.Category}; {motion.PropertyName} in {motion.CategoryName}");
+Try(() => categories.Add("Weight", AxPropertyCategory.axCategoryUserDefined));
+motion.Delete();
+
+Console.WriteLine("J11 IDE events");
+var ide = new IdeClass();
+var ideCookie = ide.AdviseIdeEvents(events);
+IdeStandIn.UserShowsHide(true);
+IdeStandIn.UserResetsToolbar();
+ide.UnadviseIdeEvents(ideCookie);
+Try(() => ide.UnadviseIdeEvents(ideCookie));
+
+Console.WriteLine("J12 instances");
+var instances = new InstancesClass();
+var defaultInstance = instances.Add(true);
+Console.WriteLine($"  default instance again the same: {instances.Add(true) == defaultInstance}, a new one the same: {instances.Add() == defaultInstance}");
+instances.ResetDefaultInstance();
+Console.WriteLine($"  after ResetDefaultInstance the same: {instances.Add(true) == defaultInstance}");
+
+Console.WriteLine("J13 macros dialog");
+new MacrosDialogClass().Show();
+
+Console.WriteLine("J14 mini bitmaps");
+var bitmaps = new MiniBitmapsClass();
+var picture = new stdole.StdPicture();
+var chart = (MiniBitmapStandIn)bitmaps.Add("Chart", picture, 0xFF0000);
+var table = (MiniBitmapStandIn)bitmaps.Add("Table", picture);
+Console.WriteLine($"  {chart.ClassName} back colour {chart.BackColor:X6}, {table.ClassName} back colour {table.BackColor:X6}");
+Try(() => bitmaps.Add("Empty", null));
+chart.Delete();
+
 Console.WriteLine("Call log:");
 Engine.Calls.ForEach(call => Console.WriteLine("  " + call));
 
@@ -40,4 +98,47 @@ static void Try(Action call)
 public class HostApplication
 {
     public override string ToString() => "HostApplication";
+}
+
+[ComVisible(true)]
+public class HostControl
+{
+    readonly string name;
+
+    public HostControl(string name) => this.name = name;
+
+    public override string ToString() => name;
+}
+
+[ComVisible(true)]
+public class HostExtender : IApcExtender
+{
+    public HostExtender(string name) => Name = name;
+
+    public string Name { get; set; }
+
+    public object Object => this;
+
+    public object Parent => null;
+
+    public void Delete()
+    {
+    }
+
+    public void Index()
+    {
+    }
+}
+
+/// <summary>
+/// The host's event sinks: each event prints a line.
+/// </summary>
+[ComVisible(true)]
+public class HostEvents : IApcControlEvents, IApcIdeEvents
+{
+    public void Activate() => Console.WriteLine("  event: control Activate");
+
+    public void ShowHide(bool Visible) => Console.WriteLine($"  event: IDE ShowHide({Visible})");
+
+    public void ToolbarReset() => Console.WriteLine("  event: IDE ToolbarReset");
 }

@@ -20,6 +20,16 @@ public static class Engine
     {
         [typeof(HostAddInsClass).GUID] = () => new HostAddInsStandIn(),
         [typeof(CollectionClass).GUID] = () => new CollectionStandIn(),
+        [typeof(ControlsClass).GUID] = () => new ControlsStandIn(),
+        [typeof(ControlClass).GUID] = () => new ControlStandIn(),
+        [typeof(CategoriesClass).GUID] = () => new CategoriesStandIn(),
+        [typeof(CategoryClass).GUID] = () => new CategoryStandIn(),
+        [typeof(IdeClass).GUID] = () => new IdeStandIn(),
+        [typeof(InstancesClass).GUID] = () => new InstancesStandIn(),
+        [typeof(MacrosDialogClass).GUID] = () => new MacrosDialogStandIn(),
+        [typeof(MiniBitmapsClass).GUID] = () => new MiniBitmapsStandIn(),
+        [typeof(MiniBitmapClass).GUID] = () => new MiniBitmapStandIn(),
+        [typeof(stdole.StdPictureClass).GUID] = () => new PictureStandIn(),
     };
 
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]

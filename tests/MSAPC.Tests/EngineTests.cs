@@ -15,7 +15,7 @@ public class EngineTests
 {
     public EngineTests() => Engine.Install();
 
-    static AxError ErrorOf(Action call) => (AxError)Assert.Throws<COMException>(call).ErrorCode;
+    internal static AxError ErrorOf(Action call) => (AxError)Assert.Throws<COMException>(call).ErrorCode;
 
     [Fact]
     public void HostAddInsLoadOnlyOnceAHostObjectIsSet()
