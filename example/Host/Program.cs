@@ -85,6 +85,78 @@ Console.WriteLine($"  {chart.ClassName} back colour {chart.BackColor:X6}, {table
 Try(() => bitmaps.Add("Empty", null));
 chart.Delete();
 
+Console.WriteLine("J5 projects, J6a project events through a sink");
+var project = new ProjectClass();
+var projectCookie = project.AdviseProjectEvents(events);
+project.ExecuteLine("x = 1");
+project.ExecuteLine("Debug.Print x");
+Console.WriteLine($"  ParseLine(\"x = 2\") {project.ParseLine("x = 2")}, ParseLine(\" \") {project.ParseLine(" ")}, Compile() {project.Compile()}");
+var book = Engine.Global.CreateStorage("Book");
+project.SaveAs(book);
+Console.WriteLine($"  stream Project: {book.OpenStream("Project").Get().ToString().Replace("\n", " | ")}");
+project.Save();
+project.SaveCompleted();
+Try(() => project.SaveCopyAs(null));
+project.ChangeUserProtection(true, "secret");
+Try(() => project.ChangeUserProtection(false, "guess"));
+project.ChangeUserProtection(false, "secret");
+project.UnadviseProjectEvents(projectCookie);
+Try(() => project.UnadviseProjectEvents(projectCookie));
+
+Console.WriteLine("J9 scopes and macros");
+var scopes = project.CreateScopes();
+object[] projectItems = { "Module1", "Module2" };
+var scope = (ScopeStandIn)scopes.Add("Workbook", ref projectItems);
+Console.WriteLine($"  scope {scope.Name} with {string.Join(", ", scope.ProjectItems)}");
+scopes.CallMacro("Module1.Main");
+Try(() => scopes.CallMacro(""));
+project.Close(true);
+
+Console.WriteLine("J7 project items");
+var item = new ProjectItemClass();
+var itemCookie = item.AdviseProjectItemEvents(events);
+var file = System.IO.Path.GetTempFileName();
+System.IO.File.WriteAllText(file, "Sub Main()\nEnd Sub\n");
+item.AppendTextFromFile(file);
+Try(() => item.AppendTextFromFile(file + ".missing"));
+item.ViewCode("Main");
+item.ViewEventHandler();
+item.SetHostClassBase(new HostApplication());
+Console.WriteLine($"  Compile() {item.Compile()}");
+item.Activate();
+item.UnadviseProjectItemEvents(itemCookie);
+Try(() => item.UnadviseProjectItemEvents(itemCookie));
+item.Delete();
+System.IO.File.Delete(file);
+
+Console.WriteLine("J8 procedures");
+var procedure = new ProcedureClass();
+procedure.ViewCode();
+procedure.Delete();
+
+Console.WriteLine("J10 storages and streams");
+var storage = Engine.Global.CreateStorage("Data");
+Console.WriteLine($"  default mode {((StorageStandIn)storage).Mode}, opened by name the same: {Engine.Global.OpenStorage("Data") == storage}");
+Try(() => Engine.Global.OpenStorage("Nowhere"));
+var stream = storage.CreateStream("Text");
+object text = "hello";
+stream.Put(ref text);
+Try(() => storage.CreateStream("Text"));
+storage.CreateStorage("Sheets");
+var memory = Engine.Global.CreateStorageInMemory();
+storage.Copy("Text", memory, "TextCopy");
+storage.Move("Sheets", memory);
+storage.Rename("Text", "Greeting");
+Try(() => storage.OpenStorage("Sheets"));
+Console.WriteLine($"  copied {memory.OpenStream("TextCopy").Get()}, renamed {storage.OpenStream("Greeting").Get()}, clone {stream.Clone().Get()}");
+var bytes = Engine.Global.OpenStorageInMemory(new byte[] { 1, 2, 3 });
+Console.WriteLine($"  in memory: Contents holds {((byte[])bytes.OpenStream("Contents").Get()).Length} bytes");
+storage.Delete("Greeting");
+storage.SetCreationDate("Greeting", new DateTime(2026, 12, 13));
+storage.Commit();
+storage.Rollback();
+Engine.Global.WrapStorage(storage);
+
 Console.WriteLine("Call log:");
 Engine.Calls.ForEach(call => Console.WriteLine("  " + call));
 
@@ -134,9 +206,67 @@ public class HostExtender : IApcExtender
 /// The host's event sinks: each event prints a line.
 /// </summary>
 [ComVisible(true)]
-public class HostEvents : IApcControlEvents, IApcIdeEvents
+public class HostEvents : IApcControlEvents, IApcIdeEvents, IApcProjectEvents, IApcProjectItemEvents
 {
     public void Activate() => Console.WriteLine("  event: control Activate");
+
+    void IApcProjectItemEvents.Activate() => Console.WriteLine("  event: project item Activate");
+
+    public void Save() => Console.WriteLine("  event: project Save");
+
+    public void ModeChange(AxProjectMode NewMode) => Console.WriteLine($"  event: project ModeChange({NewMode})");
+
+    public void Reset()
+    {
+    }
+
+    public void ProjectItemCreated(ProjectItem ProjectItem)
+    {
+    }
+
+    public void ProjectItemDelete(ProjectItem ProjectItem)
+    {
+    }
+
+    public void NameChange(ProjectItem ProjectItem, string OldName)
+    {
+    }
+
+    public void ProcedureAdd(Procedure Procedure)
+    {
+    }
+
+    public void ProcedureDelete(ProjectItem ProjectItem, string ProcedureName, AxProcedureType ProcedureType)
+    {
+    }
+
+    public void ModuleChange(ProjectItem ProjectItem)
+    {
+    }
+
+    public void OpenProjectItem(string Name, int ID, ref object HostProjectItem)
+    {
+    }
+
+    public void ModuleDirtyChange(ProjectItem ProjectItem, bool Dirty)
+    {
+    }
+
+    public void View()
+    {
+    }
+
+    public void CreateInstance(ref object Instance)
+    {
+    }
+
+    public void ReleaseInstances()
+    {
+    }
+
+    public void InstanceCreated(object Instance)
+    {
+    }
 
     public void ShowHide(bool Visible) => Console.WriteLine($"  event: IDE ShowHide({Visible})");
 

@@ -16,6 +16,11 @@ public static class Engine
     /// </summary>
     public static readonly List<string> Calls = new();
 
+    /// <summary>
+    /// The engine's global object, which src/ has no class for.
+    /// </summary>
+    public static readonly IApcGlobal Global = new GlobalStandIn();
+
     static readonly Dictionary<Guid, Func<object>> classes = new()
     {
         [typeof(HostAddInsClass).GUID] = () => new HostAddInsStandIn(),
@@ -30,6 +35,10 @@ public static class Engine
         [typeof(MiniBitmapsClass).GUID] = () => new MiniBitmapsStandIn(),
         [typeof(MiniBitmapClass).GUID] = () => new MiniBitmapStandIn(),
         [typeof(stdole.StdPictureClass).GUID] = () => new PictureStandIn(),
+        [typeof(ProjectClass).GUID] = () => new ProjectStandIn(),
+        [typeof(ProjectItemClass).GUID] = () => new ProjectItemStandIn(),
+        [typeof(ProcedureClass).GUID] = () => new ProcedureStandIn(),
+        [typeof(ProceduresClass).GUID] = () => new ProceduresStandIn(),
     };
 
     [UnmanagedFunctionPointer(CallingConvention.Cdecl)]
