@@ -298,6 +298,17 @@ namespace MSAPC
         [DispId(0x6001002b)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ChangeUserProtection([In] bool Protected, [MarshalAs(UnmanagedType.BStr), In] string Password);
+        public virtual extern event ApcProjectEvents_ResetEventHandler Reset;
+        public virtual extern event ApcProjectEvents_SaveEventHandler ApcProjectEvents_Event_Save;
+        public virtual extern event ApcProjectEvents_ProjectItemCreatedEventHandler ProjectItemCreated;
+        public virtual extern event ApcProjectEvents_ProjectItemDeleteEventHandler ProjectItemDelete;
+        public virtual extern event ApcProjectEvents_ModeChangeEventHandler ModeChange;
+        public virtual extern event ApcProjectEvents_NameChangeEventHandler NameChange;
+        public virtual extern event ApcProjectEvents_ProcedureAddEventHandler ProcedureAdd;
+        public virtual extern event ApcProjectEvents_ProcedureDeleteEventHandler ProcedureDelete;
+        public virtual extern event ApcProjectEvents_ModuleChangeEventHandler ModuleChange;
+        public virtual extern event ApcProjectEvents_OpenProjectItemEventHandler OpenProjectItem;
+        public virtual extern event ApcProjectEvents_ModuleDirtyChangeEventHandler ModuleDirtyChange;
     }
 
     [ComSourceInterfaces(typeof(ApcProjectItemEvents))]
@@ -338,5 +349,10 @@ namespace MSAPC
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60010021)]
         public virtual extern void SetHostClassBase([In, MarshalAs(UnmanagedType.IDispatch)] object HostClassBase);
+        public virtual extern event ApcProjectItemEvents_ViewEventHandler View;
+        public virtual extern event ApcProjectItemEvents_ActivateEventHandler ApcProjectItemEvents_Event_Activate;
+        public virtual extern event ApcProjectItemEvents_CreateInstanceEventHandler CreateInstance;
+        public virtual extern event ApcProjectItemEvents_ReleaseInstancesEventHandler ReleaseInstances;
+        public virtual extern event ApcProjectItemEvents_InstanceCreatedEventHandler InstanceCreated;
     }
 }

@@ -1,17 +1,24 @@
+using System;
 using System.IO;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using MSAPC;
 
 namespace StandIn;
 
 /// <summary>
-/// Stand-in for the engine's project item, not part of the library: it keeps the item's code.
+/// Stand-in for the engine's project item, not part of the library: it keeps the item's code. Its
+/// Activate reaches the sinks advised with AdviseProjectItemEvents and those on its
+/// ApcProjectItemEvents connection point.
 /// </summary>
 [ComVisible(true)]
 [ClassInterface(ClassInterfaceType.None)]
-public class ProjectItemStandIn : ProjectItem
+public class ProjectItemStandIn : IApcProjectItem, IConnectionPointContainer
 {
     readonly Sinks<IApcProjectItemEvents> sinks = new();
+    readonly ConnectionPointStandIn events;
+
+    public ProjectItemStandIn() => events = new ConnectionPointStandIn(typeof(ApcProjectItemEvents), this);
 
     public string Code { get; private set; } = "";
 
@@ -30,6 +37,7 @@ public class ProjectItemStandIn : ProjectItem
     {
         Engine.Log("ProjectItem.Activate()");
         sinks.Call(sink => sink.Activate());
+        events.Call<ApcProjectItemEvents>(sink => sink.Activate());
     }
 
     public object Run(string Name, ref object[] Arguments)
@@ -51,4 +59,8 @@ public class ProjectItemStandIn : ProjectItem
     }
 
     public void SetHostClassBase(object HostClassBase) => Engine.Log($"ProjectItem.SetHostClassBase({HostClassBase})");
+
+    public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotImplementedException();
+
+    public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) => events.Find(riid, out ppCP);
 }

@@ -1,25 +1,31 @@
+using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using MSAPC;
 
 namespace StandIn;
 
 /// <summary>
 /// Stand-in for the engine's project, not part of the library: it keeps the lines that
-/// ExecuteLine ran and saves them as the stream "Project" of a storage.
+/// ExecuteLine ran and saves them as the stream "Project" of a storage. Its events reach the sinks
+/// advised with AdviseProjectEvents and those on its ApcProjectEvents connection point.
 /// </summary>
 [ComVisible(true)]
 [ClassInterface(ClassInterfaceType.None)]
-public class ProjectStandIn : Project
+public class ProjectStandIn : IApcProject, IConnectionPointContainer
 {
     readonly Sinks<IApcProjectEvents> sinks = new();
+    readonly ConnectionPointStandIn events;
     readonly List<string> lines = new();
     string password;
+
+    public ProjectStandIn() => events = new ConnectionPointStandIn(typeof(ApcProjectEvents), this);
 
     public void Save(bool ForceSave)
     {
         Engine.Log($"Project.Save({ForceSave})");
-        sinks.Call(sink => sink.Save());
+        Saved();
     }
 
     public void SaveAs(Storage Storage) => SaveTo(Storage);
@@ -42,10 +48,10 @@ public class ProjectStandIn : Project
 
     public void ExecuteLine(string ExecuteText)
     {
-        sinks.Call(sink => sink.ModeChange(AxProjectMode.axModeRun));
+        ModeChanged(AxProjectMode.axModeRun);
         lines.Add(ExecuteText);
         Engine.Log($"Project.ExecuteLine({ExecuteText})");
-        sinks.Call(sink => sink.ModeChange(AxProjectMode.axModeDesign));
+        ModeChanged(AxProjectMode.axModeDesign);
     }
 
     public bool ParseLine(string ParseText) => !string.IsNullOrWhiteSpace(ParseText);
@@ -69,6 +75,22 @@ public class ProjectStandIn : Project
         if (storage == null) throw Engine.Error(AxError.APC_E_INVALIDARG);
         object text = string.Join("\n", lines);
         storage.CreateStream("Project").Put(ref text);
-        sinks.Call(sink => sink.Save());
+        Saved();
     }
+
+    void Saved()
+    {
+        sinks.Call(sink => sink.Save());
+        events.Call<ApcProjectEvents>(sink => sink.Save());
+    }
+
+    void ModeChanged(AxProjectMode mode)
+    {
+        sinks.Call(sink => sink.ModeChange(mode));
+        events.Call<ApcProjectEvents>(sink => sink.ModeChange(mode));
+    }
+
+    public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotImplementedException();
+
+    public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP) => events.Find(riid, out ppCP);
 }
