@@ -157,6 +157,43 @@ storage.Commit();
 storage.Rollback();
 Engine.Global.WrapStorage(storage);
 
+Console.WriteLine("J15 the engine object and its events");
+var apc = Engine.Apc;
+var application = new HostApplication();
+apc.let_ApplicationObject(application);
+Try(() => apc.let_ApplicationObject(application));
+Console.WriteLine($"  Format: {apc.Format(Math.PI, "0.00")}, {apc.Format(new DateTime(2026, 12, 13), "yyyy-MM-dd")}, {apc.Format(42)}");
+var apcCookie = apc.AdviseApcEvents(application);
+apc.BeginModalDialog();
+Console.WriteLine($"  CanTerminate() {apc.CanTerminate()} while ModalState {Engine.CompManager.ModalState}");
+apc.EndModalDialog();
+Console.WriteLine($"  CanTerminate() {apc.CanTerminate()} after the dialog");
+apc.UnadviseApcEvents(apcCookie);
+Try(() => apc.UnadviseApcEvents(apcCookie));
+Console.WriteLine($"  security level {apc.ShowSecurityLevelDialog()}");
+((ApcStandIn)apc).SecurityLevelPicked = AxSecurityLevel.axSecurityHigh;
+Console.WriteLine($"  security level {apc.ShowSecurityLevelDialog()} once the user picks it");
+var legacyCookie = apc.AdviseLegacyEvents(application);
+((ApcStandIn)apc).OpenLegacyProject();
+apc.UnadviseLegacyEvents(legacyCookie);
+apc.CreateScopes().CallMacro("Module2.Main");
+apc.RegisterExtenderClass("HostExtender");
+apc.SupportDesigner(Guid.NewGuid().ToString("B"), true);
+apc.AddMTProjectType("Macros", "Software\\Host\\Macros", "Host", "Host Application");
+apc.ShowError((int)AxError.APC_E_PROJECTLOCKED);
+apc.Break();
+Console.WriteLine($"  End() {apc.End()}");
+apc.PreTerminate();
+
+Console.WriteLine("J16 message loop and idle");
+var manager = Engine.CompManager;
+manager.ModalState = 2;
+Console.WriteLine($"  ModalState {manager.ModalState}, DoIdle {manager.DoIdle(AxIdleFlag.axIdlePeriodic)}, ContinueMessageLoop {manager.ContinueMessageLoop(1)}");
+manager.ModalState = 0;
+manager.HostActivate();
+manager.WaitForMessage();
+Console.WriteLine($"  PreTranslateMessage {manager.PreTranslateMessage(IntPtr.Zero)}");
+
 Console.WriteLine("Call log:");
 Engine.Calls.ForEach(call => Console.WriteLine("  " + call));
 
@@ -166,10 +203,88 @@ static void Try(Action call)
     catch (COMException e) { Console.WriteLine($"  error {(AxError)e.ErrorCode}"); }
 }
 
+/// <summary>
+/// The host's application object; it answers the engine's events and, for a legacy project, two
+/// project items with a control each.
+/// </summary>
 [ComVisible(true)]
-public class HostApplication
+public class HostApplication : IApcEvents, IApcLegacyEvents
 {
     public override string ToString() => "HostApplication";
+
+    public void BeforeModalDialog(Project Project) => Console.WriteLine("  event: BeforeModalDialog");
+
+    public void AfterModalDialog(Project Project) => Console.WriteLine("  event: AfterModalDialog");
+
+    public void BeforeRun()
+    {
+    }
+
+    public void AfterRun()
+    {
+    }
+
+    public void BeforePause()
+    {
+    }
+
+    public void AfterPause()
+    {
+    }
+
+    public void Activate(ref bool Activate)
+    {
+    }
+
+    public void NameChange(Project Project, string OldName)
+    {
+    }
+
+    public void OpenProject(string ProjectFileName, Project ReferencingProject, ref Project Project)
+    {
+    }
+
+    public void ShowHelp(string HelpFileName, int Command, int CommandData, bool IsWinHelp, ref bool pbShowHelp)
+    {
+    }
+
+    public void FindFile(string FileName, ref string FullPath)
+    {
+    }
+
+    public void CreateMacro(string ProcedureName, Scope CurrentScope, string Description, ref bool Created)
+    {
+    }
+
+    public void HostCheckReference(bool Saving, string LibraryGuid, ref int MajorVersion, ref int MinorVersion)
+    {
+    }
+
+    public int ProjectItemCount => 2;
+
+    public bool SaveAsLegacy => false;
+
+    public string ProjectItemName(int ProjectItemIndex) => $"Sheet{ProjectItemIndex + 1}";
+
+    public int ControlCount(int ProjectItemIndex) => 1;
+
+    public int LicensedControlCount(int ProjectItemIndex) => 0;
+
+    public string ControlName(int ProjectItemIndex, int ControlIndex) => "Button1";
+
+    public string ClassID(int ProjectItemIndex) => null;
+
+    public void TypeLibraryInfo(int ProjectItemIndex, ref string bstrTypeLibraryGuid, ref ushort MajorVersion, ref ushort MinorVersion, ref int Lcid)
+    {
+    }
+
+    public bool UseDefaultExtender(int ProjectItemIndex, int ControlIndex) => true;
+
+    public string ControlCoClassGuid(int ProjectItemIndex, int ControlIndex) => null;
+
+    public string LicensedControlCoClassGuid(int ProjectItemIndex, int ControlIndex) => null;
+
+    public int ControlID(int ProjectItemIndex, int ControlIndex) => 1;
 }
 
 [ComVisible(true)]

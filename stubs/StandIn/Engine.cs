@@ -21,6 +21,13 @@ public static class Engine
     /// </summary>
     public static readonly IApcGlobal Global = new GlobalStandIn();
 
+    /// <summary>
+    /// The engine object and its component manager, which src/ has no classes for.
+    /// </summary>
+    public static readonly IApcCompManager CompManager = new CompManagerStandIn();
+
+    public static readonly IApc Apc = new ApcStandIn();
+
     static readonly Dictionary<Guid, Func<object>> classes = new()
     {
         [typeof(HostAddInsClass).GUID] = () => new HostAddInsStandIn(),

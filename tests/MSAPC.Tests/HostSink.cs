@@ -4,10 +4,11 @@ using System.Runtime.InteropServices;
 namespace MSAPC.Tests;
 
 /// <summary>
-/// The host's side of the engine's events: each event it hears is added to Heard.
+/// The host's side of the engine's events: each event it hears is added to Heard. As a legacy sink
+/// it tells of two project items with one control each.
 /// </summary>
 [ComVisible(true)]
-public class HostSink : IApcControlEvents, IApcIdeEvents, IApcProjectEvents, IApcProjectItemEvents
+public class HostSink : IApcControlEvents, IApcIdeEvents, IApcProjectEvents, IApcProjectItemEvents, IApcEvents, IApcLegacyEvents
 {
     public readonly List<string> Heard = new();
 
@@ -46,4 +47,56 @@ public class HostSink : IApcControlEvents, IApcIdeEvents, IApcProjectEvents, IAp
     public void ReleaseInstances() => Heard.Add("ReleaseInstances");
 
     public void InstanceCreated(object Instance) => Heard.Add("InstanceCreated");
+
+    public void BeforeModalDialog(Project Project) => Heard.Add("BeforeModalDialog");
+
+    public void AfterModalDialog(Project Project) => Heard.Add("AfterModalDialog");
+
+    public void BeforeRun() => Heard.Add("BeforeRun");
+
+    public void AfterRun() => Heard.Add("AfterRun");
+
+    public void BeforePause() => Heard.Add("BeforePause");
+
+    public void AfterPause() => Heard.Add("AfterPause");
+
+    public void Activate(ref bool Activate) => Heard.Add("Activate(ref)");
+
+    public void NameChange(Project Project, string OldName) => Heard.Add("NameChange(Project)");
+
+    public void OpenProject(string ProjectFileName, Project ReferencingProject, ref Project Project) => Heard.Add("OpenProject");
+
+    public void ShowHelp(string HelpFileName, int Command, int CommandData, bool IsWinHelp, ref bool pbShowHelp) => Heard.Add("ShowHelp");
+
+    public void FindFile(string FileName, ref string FullPath) => Heard.Add("FindFile");
+
+    public void CreateMacro(string ProcedureName, Scope CurrentScope, string Description, ref bool Created) => Heard.Add("CreateMacro");
+
+    public void HostCheckReference(bool Saving, string LibraryGuid, ref int MajorVersion, ref int MinorVersion) => Heard.Add("HostCheckReference");
+
+    public int ProjectItemCount => 2;
+
+    public bool SaveAsLegacy => false;
+
+    public string ProjectItemName(int ProjectItemIndex) => $"Sheet{ProjectItemIndex + 1}";
+
+    public int ControlCount(int ProjectItemIndex) => 1;
+
+    public int LicensedControlCount(int ProjectItemIndex) => 0;
+
+    public string ControlName(int ProjectItemIndex, int ControlIndex) => "Button1";
+
+    public string ClassID(int ProjectItemIndex) => null;
+
+    public void TypeLibraryInfo(int ProjectItemIndex, ref string bstrTypeLibraryGuid, ref ushort MajorVersion, ref ushort MinorVersion, ref int Lcid)
+    {
+    }
+
+    public bool UseDefaultExtender(int ProjectItemIndex, int ControlIndex) => true;
+
+    public string ControlCoClassGuid(int ProjectItemIndex, int ControlIndex) => null;
+
+    public string LicensedControlCoClassGuid(int ProjectItemIndex, int ControlIndex) => null;
+
+    public int ControlID(int ProjectItemIndex, int ControlIndex) => 1;
 }
