@@ -34,12 +34,12 @@ public class ApcStandIn : IApc
     public void BeginModalDialog()
     {
         sinks.Call(sink => sink.BeforeModalDialog(null));
-        Engine.CompManager.ModalState = 1;
+        Engine.CompManager.ModalState++;
     }
 
     public void EndModalDialog()
     {
-        Engine.CompManager.ModalState = 0;
+        Engine.CompManager.ModalState--;
         sinks.Call(sink => sink.AfterModalDialog(null));
     }
 

@@ -8,8 +8,9 @@ namespace StandIn;
 
 /// <summary>
 /// Stand-in for the engine's project, not part of the library: it keeps the lines that
-/// ExecuteLine ran and saves them as the stream "Project" of a storage. Its events reach the sinks
-/// advised with AdviseProjectEvents and those on its ApcProjectEvents connection point.
+/// ExecuteLine ran and saves them as the stream "Project" of a storage, Save into the storage of
+/// the last SaveAs. Its events reach the sinks advised with AdviseProjectEvents and those on its
+/// ApcProjectEvents connection point.
 /// </summary>
 [ComVisible(true)]
 [ClassInterface(ClassInterfaceType.None)]
@@ -19,16 +20,22 @@ public class ProjectStandIn : IApcProject, IConnectionPointContainer
     readonly ConnectionPointStandIn events;
     readonly List<string> lines = new();
     string password;
+    Storage savedAs;
 
     public ProjectStandIn() => events = new ConnectionPointStandIn(typeof(ApcProjectEvents), this);
 
     public void Save(bool ForceSave)
     {
         Engine.Log($"Project.Save({ForceSave})");
-        Saved();
+        if (savedAs != null) SaveTo(savedAs);
+        else Saved();
     }
 
-    public void SaveAs(Storage Storage) => SaveTo(Storage);
+    public void SaveAs(Storage Storage)
+    {
+        SaveTo(Storage);
+        savedAs = Storage;
+    }
 
     public void SaveCopyAs(Storage Storage) => SaveTo(Storage);
 
@@ -66,7 +73,7 @@ public class ProjectStandIn : IApcProject, IConnectionPointContainer
 
     public void ChangeUserProtection(bool Protected, string Password)
     {
-        if (!Protected && password != null && password != Password) throw Engine.Error(AxError.APC_E_INVALID_USERPASSWORD);
+        if (password != null && password != Password) throw Engine.Error(AxError.APC_E_INVALID_USERPASSWORD);
         password = Protected ? Password : null;
     }
 
@@ -74,7 +81,10 @@ public class ProjectStandIn : IApcProject, IConnectionPointContainer
     {
         if (storage == null) throw Engine.Error(AxError.APC_E_INVALIDARG);
         object text = string.Join("\n", lines);
-        storage.CreateStream("Project").Put(ref text);
+        Stream stream;
+        try { stream = storage.OpenStream("Project"); }
+        catch (COMException) { stream = storage.CreateStream("Project"); }
+        stream.Put(ref text);
         Saved();
     }
 

@@ -14,12 +14,15 @@ public class EngineObjectTests
         Engine.Apc.BeginModalDialog();
         Assert.NotEqual(0, Engine.CompManager.ModalState);
         Assert.False(Engine.Apc.CanTerminate());
+        Engine.Apc.BeginModalDialog();
+        Engine.Apc.EndModalDialog();
+        Assert.False(Engine.Apc.CanTerminate());
         Engine.Apc.EndModalDialog();
         Assert.True(Engine.Apc.CanTerminate());
         Engine.Apc.UnadviseApcEvents(cookie);
         Engine.Apc.BeginModalDialog();
         Engine.Apc.EndModalDialog();
-        Assert.Equal(new[] { "BeforeModalDialog", "AfterModalDialog" }, sink.Heard);
+        Assert.Equal(new[] { "BeforeModalDialog", "BeforeModalDialog", "AfterModalDialog", "AfterModalDialog" }, sink.Heard);
         Assert.Equal(AxError.APC_E_EVENTSINK_INVALIDCOOKIE, EngineTests.ErrorOf(() => Engine.Apc.UnadviseApcEvents(cookie)));
     }
 

@@ -19,6 +19,10 @@ public class ProjectTests
         var storage = Engine.Global.CreateStorageInMemory();
         project.SaveCopyAs(storage);
         Assert.Equal("x = 1\nDebug.Print x", storage.OpenStream("Project").Get());
+        project.SaveAs(storage);
+        project.ExecuteLine("y = x");
+        project.Save();
+        Assert.Equal("x = 1\nDebug.Print x\ny = x", storage.OpenStream("Project").Get());
         Assert.Equal(AxError.APC_E_INVALIDARG, EngineTests.ErrorOf(() => project.SaveAs(null)));
     }
 
@@ -42,6 +46,7 @@ public class ProjectTests
         var project = new ProjectClass();
         project.ChangeUserProtection(true, "secret");
         Assert.Equal(AxError.APC_E_INVALID_USERPASSWORD, EngineTests.ErrorOf(() => project.ChangeUserProtection(false, "guess")));
+        Assert.Equal(AxError.APC_E_INVALID_USERPASSWORD, EngineTests.ErrorOf(() => project.ChangeUserProtection(true, "guess")));
         project.ChangeUserProtection(false, "secret");
         project.ChangeUserProtection(false, "guess");
     }
