@@ -6,7 +6,7 @@ using StandIn;
 // A host program: it installs the stand-in engine, then runs each job as a host would.
 Engine.Install();
 
-Console.WriteLine("J1 host add-ins");
+Console.WriteLine("Host add-ins");
 var addIns = new HostAddInsClass();
 Try(() => addIns.LoadHostAddIns());
 addIns.let_HostObject(new HostApplication());
@@ -15,7 +15,7 @@ addIns.NotifyStartupComplete();
 addIns.ShowAddInsDialog();
 addIns.NotifyBeginShutdown();
 
-Console.WriteLine("J2 collection");
+Console.WriteLine("Collection");
 var collection = new CollectionClass();
 collection.Add("first");
 collection.Add("second", "two");
@@ -27,7 +27,7 @@ collection.Remove(1);
 Console.WriteLine($"  after removing \"two\" and 1: count {collection.Count()}, item 1 {collection.Item(1)}");
 Try(() => collection.Item(5));
 
-Console.WriteLine("J3 controls and their events");
+Console.WriteLine("Controls and their events");
 var events = new HostEvents();
 var controls = new ControlsClass();
 var button = (ControlStandIn)controls.Add(new HostControl("button"));
@@ -50,7 +50,7 @@ Try(() => control.let_Extender(new HostExtender("Slider2")));
 control.ViewEventHandler("Change");
 control.Disable();
 
-Console.WriteLine("J4 property categories");
+Console.WriteLine("Property categories");
 var categories = new CategoriesClass();
 var font = (CategoryStandIn)categories.Add("FontSize", AxPropertyCategory.axCategoryFont);
 var motion = (CategoryStandIn)categories.Add("Speed", AxPropertyCategory.axCategoryUserDefined, "Motion");
@@ -58,7 +58,7 @@ Console.WriteLine($"  {font.PropertyName} in {font.Category}; {motion.PropertyNa
 Try(() => categories.Add("Weight", AxPropertyCategory.axCategoryUserDefined));
 motion.Delete();
 
-Console.WriteLine("J11 IDE events");
+Console.WriteLine("IDE events");
 var ide = new IdeClass();
 var ideCookie = ide.AdviseIdeEvents(events);
 IdeStandIn.UserShowsHide(true);
@@ -66,17 +66,17 @@ IdeStandIn.UserResetsToolbar();
 ide.UnadviseIdeEvents(ideCookie);
 Try(() => ide.UnadviseIdeEvents(ideCookie));
 
-Console.WriteLine("J12 instances");
+Console.WriteLine("Instances");
 var instances = new InstancesClass();
 var defaultInstance = instances.Add(true);
 Console.WriteLine($"  default instance again the same: {instances.Add(true) == defaultInstance}, a new one the same: {instances.Add() == defaultInstance}");
 instances.ResetDefaultInstance();
 Console.WriteLine($"  after ResetDefaultInstance the same: {instances.Add(true) == defaultInstance}");
 
-Console.WriteLine("J13 macros dialog");
+Console.WriteLine("Macros dialog");
 new MacrosDialogClass().Show();
 
-Console.WriteLine("J14 mini bitmaps");
+Console.WriteLine("Mini bitmaps");
 var bitmaps = new MiniBitmapsClass();
 var picture = new stdole.StdPicture();
 var chart = (MiniBitmapStandIn)bitmaps.Add("Chart", picture, 0xFF0000);
@@ -85,7 +85,7 @@ Console.WriteLine($"  {chart.ClassName} back colour {chart.BackColor:X6}, {table
 Try(() => bitmaps.Add("Empty", null));
 chart.Delete();
 
-Console.WriteLine("J5 projects, J6a project events through a sink");
+Console.WriteLine("Projects, project events through a sink");
 var project = new ProjectClass();
 var projectCookie = project.AdviseProjectEvents(events);
 project.ExecuteLine("x = 1");
@@ -103,7 +103,7 @@ project.ChangeUserProtection(false, "secret");
 project.UnadviseProjectEvents(projectCookie);
 Try(() => project.UnadviseProjectEvents(projectCookie));
 
-Console.WriteLine("J9 scopes and macros");
+Console.WriteLine("Scopes and macros");
 var scopes = project.CreateScopes();
 object[] projectItems = { "Module1", "Module2" };
 var scope = (ScopeStandIn)scopes.Add("Workbook", ref projectItems);
@@ -112,7 +112,7 @@ scopes.CallMacro("Module1.Main");
 Try(() => scopes.CallMacro(""));
 project.Close(true);
 
-Console.WriteLine("J7 project items");
+Console.WriteLine("Project items");
 var item = new ProjectItemClass();
 var itemCookie = item.AdviseProjectItemEvents(events);
 var file = System.IO.Path.GetTempFileName();
@@ -129,12 +129,12 @@ Try(() => item.UnadviseProjectItemEvents(itemCookie));
 item.Delete();
 System.IO.File.Delete(file);
 
-Console.WriteLine("J8 procedures");
+Console.WriteLine("Procedures");
 var procedure = new ProcedureClass();
 procedure.ViewCode();
 procedure.Delete();
 
-Console.WriteLine("J10 storages and streams");
+Console.WriteLine("Storages and streams");
 var storage = Engine.Global.CreateStorage("Data");
 Console.WriteLine($"  default mode {((StorageStandIn)storage).Mode}, opened by name the same: {Engine.Global.OpenStorage("Data") == storage}");
 Try(() => Engine.Global.OpenStorage("Nowhere"));
@@ -157,7 +157,7 @@ storage.Commit();
 storage.Rollback();
 Engine.Global.WrapStorage(storage);
 
-Console.WriteLine("J15 the engine object and its events");
+Console.WriteLine("The engine object and its events");
 var apc = Engine.Apc;
 var application = new HostApplication();
 apc.let_ApplicationObject(application);
@@ -185,7 +185,7 @@ apc.Break();
 Console.WriteLine($"  End() {apc.End()}");
 apc.PreTerminate();
 
-Console.WriteLine("J16 message loop and idle");
+Console.WriteLine("Message loop and idle");
 var manager = Engine.CompManager;
 manager.ModalState = 2;
 Console.WriteLine($"  ModalState {manager.ModalState}, DoIdle {manager.DoIdle(AxIdleFlag.axIdlePeriodic)}, ContinueMessageLoop {manager.ContinueMessageLoop(1)}");
